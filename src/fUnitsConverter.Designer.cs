@@ -197,7 +197,7 @@ namespace UnitsConverter {
       this.tlp_Conversion.Location = new System.Drawing.Point(0, 0);
       this.tlp_Conversion.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
       this.tlp_Conversion.Name = "tlp_Conversion";
-      this.tlp_Conversion.RowCount = 5;
+      this.tlp_Conversion.RowCount = 9;
       this.tlp_Conversion.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
       this.tlp_Conversion.RowStyles.Add(new System.Windows.Forms.RowStyle());
       this.tlp_Conversion.RowStyles.Add(new System.Windows.Forms.RowStyle());
@@ -237,7 +237,7 @@ namespace UnitsConverter {
       this.tlp_source_Value.Location = new System.Drawing.Point(10, 37);
       this.tlp_source_Value.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
       this.tlp_source_Value.Name = "tlp_source_Value";
-      this.tlp_source_Value.RowCount = 3;
+      this.tlp_source_Value.RowCount = 5;
       this.tlp_source_Value.RowStyles.Add(new System.Windows.Forms.RowStyle());
       this.tlp_source_Value.RowStyles.Add(new System.Windows.Forms.RowStyle());
       this.tlp_source_Value.RowStyles.Add(new System.Windows.Forms.RowStyle());
