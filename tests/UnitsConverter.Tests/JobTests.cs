@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -136,16 +137,24 @@ namespace UnitsConverter.Tests
     [Fact]
     public void ClosingSavesTheWindowAndOpeningRestoresIt()
     {
+      Rectangle bounds;
+      int splitterPosition;
       using (fUnitsConverter form = Open())
       {
-        form.Bounds = new Rectangle(40, 50, 700, 500);
-        Find<SplitContainerControl>(form, "scc_UnitsConverter").SplitterPosition = 150;
+        // Other values than the restored ones, so that an earlier run's settings cannot pass.
+        bounds = form.Width == 700 ? new Rectangle(60, 70, 720, 520) : new Rectangle(40, 50, 700, 500);
+        SplitContainerControl splitter = Find<SplitContainerControl>(form, "scc_UnitsConverter");
+        splitterPosition = splitter.SplitterPosition == 150 ? 160 : 150;
+        form.Bounds = bounds;
+        splitter.SplitterPosition = splitterPosition;
         form.Close();
       }
+      // The next opening is a new run: drop the settings that this process holds in memory.
+      ((ApplicationSettingsBase)typeof(fUnitsConverter).Assembly.GetType("UnitsConverter.Properties.Settings").GetProperty("Default").GetValue(null)).Reload();
       using (fUnitsConverter form = Open())
       {
-        Assert.Equal(new Rectangle(40, 50, 700, 500), form.Bounds);
-        Assert.Equal(150, Find<SplitContainerControl>(form, "scc_UnitsConverter").SplitterPosition);
+        Assert.Equal(bounds, form.Bounds);
+        Assert.Equal(splitterPosition, Find<SplitContainerControl>(form, "scc_UnitsConverter").SplitterPosition);
       }
     }
   }
