@@ -31,7 +31,14 @@ namespace UnitsConverter.Tests
     {
       string fileName = Path.GetTempFileName();
       File.WriteAllText(fileName, xml);
-      return new DataManager(fileName);
+      try
+      {
+        return new DataManager(fileName);
+      }
+      finally
+      {
+        File.Delete(fileName);
+      }
     }
 
     static fUnitsConverter Open()
