@@ -34,8 +34,6 @@ namespace DevExpress.XtraEditors
 
   public class PanelControl : Panel, ISupportInitialize
   {
-    private BorderStyles borderStyle;
-
     public PanelControl()
     {
       DoubleBuffered = true;
@@ -44,12 +42,8 @@ namespace DevExpress.XtraEditors
 
     public new BorderStyles BorderStyle
     {
-      get { return borderStyle; }
-      set
-      {
-        borderStyle = value;
-        base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
-      }
+      get { return base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Simple; }
+      set { base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
     }
 
     public void BeginInit()
@@ -103,18 +97,12 @@ namespace DevExpress.XtraEditors
 
   public class ListBoxControl : ListBox, ISupportInitialize
   {
-    private BorderStyles borderStyle = BorderStyles.Simple;
-
     public ControlAppearance Appearance { get; } = new ControlAppearance();
 
     public new BorderStyles BorderStyle
     {
-      get { return borderStyle; }
-      set
-      {
-        borderStyle = value;
-        base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
-      }
+      get { return base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Simple; }
+      set { base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
     }
 
     public void BeginInit()

@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Kernel.Data;
-using UnitsConverter;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
