@@ -133,6 +133,7 @@ namespace UnitsConverter
       {
         ItemNameFont = HotItemFont;
         ItemNameBrush = HotItemTextBrush;
+        BackgroundBrush.Dispose();
         BackgroundBrush = new SolidBrush(HotItemColor);
       }
       else if (State == MeasureItemState.Selected)
@@ -141,14 +142,17 @@ namespace UnitsConverter
         ItemNameBrush = SelectedItemTextBrush;
         // The selected item gets a vertical gradient from the normal colour to the selected colour
         // instead of a flat fill.
+        BackgroundBrush.Dispose();
         BackgroundBrush = new LinearGradientBrush(BackgroundRectangle, ItemColor, SelectedItemColor, 270.0f, false);
       }
 
       e.Graphics.FillRectangle(BackgroundBrush, BackgroundRectangle);
+      BackgroundBrush.Dispose();
       e.Graphics.DrawString(Caption, ItemNameFont, ItemNameBrush, new PointF(BackgroundRectangle.Left + 5, BackgroundRectangle.Top + 4));
 
       if (State == MeasureItemState.Selected)
-        e.Graphics.DrawRectangle(new Pen(Color.FromArgb((int)(((byte)(255))), (int)(((byte)(194))), (int)(((byte)(196))), (int)(((byte)(203))))), BackgroundRectangle);
+        using (Pen BorderPen = new Pen(Color.FromArgb((int)(((byte)(255))), (int)(((byte)(194))), (int)(((byte)(196))), (int)(((byte)(203))))))
+          e.Graphics.DrawRectangle(BorderPen, BackgroundRectangle);
     }
 
     void Item_MouseEnter(object sender, EventArgs e)

@@ -23,6 +23,7 @@ namespace UnitsConverter {
     /// the contents of this method with the code editor.
     /// </summary>
     private void InitializeComponent() {
+      this.components = new System.ComponentModel.Container();
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(fUnitsConverter));
       this.scc_UnitsConverter = new DevExpress.XtraEditors.SplitContainerControl();
       this.nbg_Measures_Container = new DevExpress.XtraEditors.PanelControl();
@@ -43,7 +44,7 @@ namespace UnitsConverter {
       this.tlp_Calculated_Values = new System.Windows.Forms.TableLayoutPanel();
       this.navBarControl1 = new DevExpress.XtraNavBar.NavBarControl();
       this.nbg_Measure_Conversion = new DevExpress.XtraNavBar.NavBarGroup();
-      this.imageList_32 = new System.Windows.Forms.ImageList();
+      this.imageList_32 = new System.Windows.Forms.ImageList(this.components);
       ((System.ComponentModel.ISupportInitialize)(this.scc_UnitsConverter)).BeginInit();
       this.scc_UnitsConverter.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(this.nbg_Measures_Container)).BeginInit();
