@@ -28,11 +28,11 @@ namespace UnitsConverter
 
     private Color HotItemColor = Color.LightGray;
     private Color SelectedItemColor = Color.LightGray;
-    private Color ItemColor = Color.FromArgb((int)(((byte)(255))), (int)(((byte)(235))), (int)(((byte)(236))), (int)(((byte)(239))));
+    private Color ItemColor = Color.FromArgb(255, 235, 236, 239);
 
-    private Font ItemFont = new Font("Tahoma", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
-    private Font SelectedItemFont = new Font("Tahoma", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
-    private Font HotItemFont = new Font("Tahoma", 9F, FontStyle.Underline, GraphicsUnit.Point, ((byte)(1)));
+    private Font ItemFont = new Font("Tahoma", 9F, FontStyle.Regular, GraphicsUnit.Point, 1);
+    private Font SelectedItemFont = new Font("Tahoma", 9F, FontStyle.Bold, GraphicsUnit.Point, 1);
+    private Font HotItemFont = new Font("Tahoma", 9F, FontStyle.Underline, GraphicsUnit.Point, 1);
 
     private MeasureItemState state;
     /// <summary>
@@ -61,7 +61,7 @@ namespace UnitsConverter
     private TextBox Tb_SourceValue;
     private ListBoxControl Lbc_Mu_Items;
     private System.Windows.Forms.TableLayoutPanel Tlp_Values;
-    private Font CalculatedValuesFont = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+    private Font CalculatedValuesFont = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 1);
 
     private List<MeasureUnitItem> MU_Items = new List<MeasureUnitItem>();
     private List<CalculatedValueItem> Value_Items = new List<CalculatedValueItem>();
@@ -151,7 +151,7 @@ namespace UnitsConverter
       e.Graphics.DrawString(Caption, ItemNameFont, ItemNameBrush, new PointF(BackgroundRectangle.Left + 5, BackgroundRectangle.Top + 4));
 
       if (State == MeasureItemState.Selected)
-        using (Pen BorderPen = new Pen(Color.FromArgb((int)(((byte)(255))), (int)(((byte)(194))), (int)(((byte)(196))), (int)(((byte)(203))))))
+        using (Pen BorderPen = new Pen(Color.FromArgb(255, 194, 196, 203)))
           e.Graphics.DrawRectangle(BorderPen, BackgroundRectangle);
     }
 
@@ -184,7 +184,7 @@ namespace UnitsConverter
         double result = 0;
         if (IsStringDouble(Tb_SourceValue.Text, out result))
         {
-          Tb_SourceValue.BackColor = Color.FromArgb((int)(((byte)(255))), (int)(((byte)(210))), (int)(((byte)(255))), (int)(((byte)(210))));
+          Tb_SourceValue.BackColor = Color.FromArgb(255, 210, 255, 210);
           
           MeasureUnitItem item = null;
 
@@ -200,7 +200,7 @@ namespace UnitsConverter
           Tb_SourceValue.BackColor = Color.MistyRose;
       }
       else
-        Tb_SourceValue.BackColor = Color.FromArgb((int)(((byte)(255))), (int)(((byte)(210))), (int)(((byte)(255))), (int)(((byte)(210))));
+        Tb_SourceValue.BackColor = Color.FromArgb(255, 210, 255, 210);
     }
 
     /// <summary>
@@ -296,13 +296,13 @@ namespace UnitsConverter
 
     private static int CompareMeasureUnit(MeasureUnit x, MeasureUnit y)
     {
-      if ((object)x == null)
-        if ((object)y == null)
+      if (x == null)
+        if (y == null)
           return 0;
         else
           return -1;
       else
-        if ((object)y == null)
+        if (y == null)
           return 1;
         else
       {
@@ -368,7 +368,7 @@ namespace UnitsConverter
   public class CalculatedValueItem
   {
     private MeasureUnit MU;
-    private static Font CalculatedValuesFont = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+    private static Font CalculatedValuesFont = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 1);
     public TextBox tb_Value;
     public TextBox tb_MeasureUnit;
 
@@ -400,7 +400,7 @@ namespace UnitsConverter
         ForeColor = Color.Navy,
         Font = CalculatedValuesFont,
         BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle,
-        BackColor = Color.FromArgb((int)(((byte)(255))), (int)(((byte)(220))), (int)(((byte)(220))), (int)(((byte)(255))))
+        BackColor = Color.FromArgb(255, 220, 220, 255)
       };
 
       tb_MeasureUnit = new TextBox()
