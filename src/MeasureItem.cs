@@ -226,7 +226,7 @@ namespace UnitsConverter
           foreach (MeasureUnitItem item in MU_Items)
           {
             Lbc_Mu_Items.Items.Add(item);
-            CalculatedValue_Mu_Name_Width = Math.Max(CalculatedValue_Mu_Name_Width, Convert.ToInt32(graphics.MeasureString(Convert.ToString(item.ToString()), Lbc_Mu_Items.Font).Width));
+            CalculatedValue_Mu_Name_Width = Math.Max(CalculatedValue_Mu_Name_Width, Convert.ToInt32(graphics.MeasureString(item.ToString(), Lbc_Mu_Items.Font).Width));
           }
 
           // An empty measure hides the unit list by giving it zero width.
@@ -417,7 +417,7 @@ namespace UnitsConverter
       using (Graphics graphics = tb_MeasureUnit.CreateGraphics())
       {
         // The unit box is sized to its caption width plus 5 pixels.
-        tb_MeasureUnit.Width = Convert.ToInt32(graphics.MeasureString(Convert.ToString(tb_MeasureUnit.Text), tb_MeasureUnit.Font).Width) + 5;
+        tb_MeasureUnit.Width = Convert.ToInt32(graphics.MeasureString(tb_MeasureUnit.Text, tb_MeasureUnit.Font).Width) + 5;
       }
     }
   }
